@@ -15,6 +15,8 @@ namespace UnityScript.Lang
 		{
 			set
 			{
+				EnsureCapacity(value);
+				InnerList.RemoveRange(value, Count - value);
 			}
 		}
 
@@ -22,7 +24,18 @@ namespace UnityScript.Lang
 		{
 			set
 			{
+				EnsureCapacity(index + 1);
+				List[index] = value;
 			}
+		}
+
+		public object Coerce(Type toType)
+		{
+			if (toType.IsArray)
+			{
+				return InnerList.ToArray(toType.GetElementType());
+			}
+			return this;
 		}
 
 		/// <summary>
@@ -35,6 +48,10 @@ namespace UnityScript.Lang
 
 		private void EnsureCapacity(int capacity)
 		{
+			while (Count < capacity)
+			{
+				List.Add(null);
+			}
 		}
 	}
 }
